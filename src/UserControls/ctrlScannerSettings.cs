@@ -209,6 +209,7 @@ namespace BelteZa.UserControls
 
 		protected void AddEnumItems<T>(DevExpress.XtraEditors.ComboBoxEdit combo, ListControlConvertEventHandler format)
 		{
+			combo.Format += format;
 			foreach (T val in Enum.GetValues(typeof(T)))
 			{
 				combo.Properties.Items.Add(val);
@@ -547,6 +548,11 @@ namespace BelteZa.UserControls
 						cmbPage.SelectedIndex = (int)ScanSettings.PageSize;
 					}
 				}
+			}
+			else if (cmbPage.SelectedIndex > 7)
+			{
+				ScanSettings.PageSize = ScanPageSize.Custom;
+				ScanSettings.CustomPageSize = (PageDimensions)cmbPage.SelectedItem;
 			}
 			else
 			{

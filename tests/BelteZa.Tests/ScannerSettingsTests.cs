@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using BelteZa.Config;
+using BelteZa.Lang.Resources;
+using BelteZa.Scan;
+using BelteZa.UserControls;
+using BelteZa.WinForms;
+using DevExpress.XtraEditors;
+using ScanDevices;
+using Xunit;
+
+namespace BelteZa.Tests
+{
+    public class ScannerSettingsTests : IScanReceiver, IErrorOutput, IDisposable
+    {
+        readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+        readonly List<Bitmap> pages = new List<Bitmap>();
+        readonly List<string> errors = new List<string>();
+        ctrlScannerSettings ctrl;
+        Form host;
+
+        void IScanReceiver.ReceiveScannedImage(Bitmap page) { pages.Add(page); }
+        void IErrorOutput.DisplayError(string message) { errors.Add(message); }
+
+        public void Dispose()
+        {
+            if (host != null) host.Dispose();
+            File.Delete(file);
+            File.Delete(file + ".cfg");
+        }
+
+        void Show(AppConfigManager config = null)
+        {
+            var drivers = new ScanDriverFactory();
+            ctrl = new ctrlScannerSettings(drivers, this, config ?? new AppConfigManager(), new ProfileManager(file),
+                new FormFactory(), new ScanPerformer(drivers)) { ScanReceiver = this };
+            host = new Form { ClientSize = new Size(240, 550) };
+            host.Controls.Add(ctrl);
+            host.Show();
+            Application.DoEvents();
+        }
+
+        T Get<T>(string name) where T : Control { return (T)ctrl.Controls.Find(name, true)[0]; }
+        ComboBox Combo(string name) { return Get<ComboBox>(name); }
+        ListBoxControl List { get { return Get<ListBoxControl>("lstProfiles"); } }
+        void Click(string name) { Get<Button>(name).PerformClick(); }
+        List<ExtendedScanSettings> Stored { get { return new ProfileManager(file).Profiles; } }
+
+        void Store(params string[] names)
+        {
+            var pm = new ProfileManager(file);
+            foreach (var n in names)
+                pm.Profiles.Add(new ExtendedScanSettings { DisplayName = n, DriverName = "twain", PageSize = ScanPageSize.A5,
+                    Device = new ScanDriverFactory().Create("twain").PromptForDevice() });
+            pm.Save();
+        }
+
+        void New(string driver)
+        {
+            Click("btnNewProfile");
+            Get<RadioGroup>("rgDrivers").SelectedIndex = driver == "twain" ? 0 : 1;
+            Click("btnSelectScanner");
+        }
+
+        [Fact]
+        public void Profiles_NewSelectDeviceSaveEditUpdateNativeDelete_PersistAcrossRuns()
+        {
+            var cfg = file + ".cfg";
+            using (var s = File.Create(cfg))
+                new XmlSerializer(typeof(AppConfig)).Serialize(s, new AppConfig { DefaultProfileSettings = new ExtendedScanSettings { Resolution = ScanDpi.Dpi150 } });
+            Show(new AppConfigManager(cfg));
+
+            New("twain");
+            Assert.Equal(1, Combo("cmbResolution").SelectedIndex);
+            Assert.Equal("Stand-in TWAIN scanner", Get<Control>("txtDevice").Text);
+            Get<Control>("txtName").Text = "";
+            Click("btnSaveProfile");
+            Assert.Equal(new[] { MiscResources.NameMissing }, errors);
+            Assert.Empty(Stored);
+            Get<Control>("txtName").Text = "Office";
+            Click("btnSaveProfile");
+
+            New("wia");
+            Assert.Equal("Stand-in WIA scanner", Get<Control>("txtDevice").Text);
+            Get<Control>("txtName").Text = "Home";
+            Click("btnSaveProfile");
+            Assert.Equal(new[] { "Office", "Home" }, List.Items.Cast<string>());
+
+            List.SelectedIndex = 1;
+            Click("btnEditProfile");
+            Combo("cmbDepth").SelectedIndex = (int)ScanBitDepth.Grayscale;
+            Get<Control>("txtBrightness").Text = "250";
+            Click("btnUpdateProfile");
+
+            Get<RadioGroup>("rgConfig").SelectedIndex = 1;
+            Assert.False(Combo("cmbSource").Enabled);
+            Get<RadioGroup>("rgConfig").SelectedIndex = 0;
+            Assert.True(Combo("cmbSource").Enabled);
+
+            var wia = Stored[1];
+            Assert.Equal(new[] { "twain", "wia" }, Stored.Select(p => p.DriverName));
+            Assert.Equal("Stand-in WIA scanner", wia.Device.Name);
+            Assert.Equal(ScanBitDepth.Grayscale, wia.BitDepth);
+            Assert.Equal(250, wia.Brightness);
+
+            List.SelectedIndex = 0;
+            Modal.Answer(DialogResult.Yes);
+            Click("btnDeleteProfile");
+            Assert.Equal(MiscResources.Delete, Modal.LastCaption);
+            Assert.Equal(new[] { "Home" }, Stored.Select(p => p.DisplayName));
+        }
+
+        [Fact]
+        public void Scan_SelectedProfileGivesTheDriversPage_NoneSelectedShowsTheMessage()
+        {
+            Store("A5 at 100 dpi");
+            Show();
+            Click("btnScan");
+            Assert.Equal(new Size(583, 827), pages.Single().Size);
+
+            List.SelectedIndex = -1;
+            Modal.Answer(DialogResult.OK);
+            Click("btnScan");
+            Assert.Equal(MiscResources.ChooseProfile, Modal.LastCaption);
+            Assert.Single(pages);
+        }
+
+        [Fact]
+        public void CustomPageSize_EnteredInTheDialog_IsSavedWithItsDimensions()
+        {
+            Show();
+            New("twain");
+            Modal.Answer(DialogResult.OK, f =>
+            {
+                f.Controls.Find("txtWidth", true)[0].Text = "2";
+                f.Controls.Find("txtHeight", true)[0].Text = 3.5m.ToString();
+                ((ComboBox)f.Controls.Find("cmbUnit", true)[0]).SelectedIndex = (int)PageSizeUnit.Centimetre;
+                ((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
+            });
+            Combo("cmbPage").SelectedIndex = 7;
+            Assert.Equal(8, Combo("cmbPage").SelectedIndex);
+            Assert.Equal(string.Format("2 x {0} cm", 3.5m), Combo("cmbPage").Text);
+            Click("btnSaveProfile");
+
+            var saved = Stored.Single();
+            Assert.Equal(ScanPageSize.Custom, saved.PageSize);
+            Assert.Equal(new[] { 2m, 3.5m }, new[] { saved.CustomPageSize.Width, saved.CustomPageSize.Height });
+            Assert.Equal(PageSizeUnit.Centimetre, saved.CustomPageSize.Unit);
+
+            // On the next run the profile, loaded again, still saves as Custom when it scans.
+            host.Dispose();
+            Show();
+            Click("btnScan");
+            Assert.Equal(ScanPageSize.Custom, Stored.Single().PageSize);
+            Assert.Single(pages);
+        }
+
+        [Fact]
+        public void DeleteSeveral_RemovesExactlyTheSelectedProfiles()
+        {
+            Store("a", "b", "c", "d");
+            Show();
+            List.SelectedIndex = 3;
+            List.SetSelected(0, true);
+            List.SetSelected(2, true);
+            Modal.Answer(DialogResult.Yes);
+            Click("btnDeleteProfile");
+            Assert.Equal(new[] { "b" }, Stored.Select(p => p.DisplayName));
+            Assert.Equal(new[] { "b" }, List.Items.Cast<string>());
+        }
+    }
+}
