@@ -19,12 +19,10 @@ for p in $pids; do kill "$p"; done
 for _ in $(seq 20); do ss -Hltn "sport = :$port" | grep -q . || break; sleep 0.5; done
 
 # Role belteza and database FDMFiles. SQL Server's default collation sorts case-insensitively, and
-# so does an ICU database; one made earlier with the libc collation is made anew.
+# so does an ICU database.
 [ "$(pgsql "SELECT 1 FROM pg_roles WHERE rolname='belteza'")" = 1 ] ||
   pgsql "CREATE ROLE belteza LOGIN PASSWORD 'belteza'"
-provider="$(pgsql "SELECT datlocprovider FROM pg_database WHERE datname='FDMFiles'")"
-[ "$provider" != c ] || pgsql 'DROP DATABASE "FDMFiles" WITH (FORCE)'
-[ "$provider" = i ] ||
+[ "$(pgsql "SELECT 1 FROM pg_database WHERE datname='FDMFiles'")" = 1 ] ||
   pgsql "CREATE DATABASE \"FDMFiles\" OWNER belteza TEMPLATE template0 LOCALE_PROVIDER icu ICU_LOCALE 'und'"
 
 # Start the stand-in in the background and wait for its port.
