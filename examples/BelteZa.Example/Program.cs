@@ -32,7 +32,8 @@ namespace BelteZa.Example
             }
 
             var errorOutput = new MessageBoxErrorOutput();
-            var scanner = new ctrlScannerSettings(new ScanDevices.ScanDriverFactory(), errorOutput, new AppConfigManager(), new ProfileManager(), new FormFactory(), new ScanPerformer(new ScanDevices.ScanDriverFactory(), errorOutput));
+            var drivers = new ScanDevices.ScanDriverFactory();
+            var scanner = new ctrlScannerSettings(drivers, errorOutput, new AppConfigManager(), new ProfileManager(), new FormFactory(), new ScanPerformer(drivers, errorOutput));
             scanner.ScanReceiver = new PngReceiver();
             scanner.Dock = DockStyle.Fill;
             var search = new ctrlSearchDocs { Dock = DockStyle.Left };
