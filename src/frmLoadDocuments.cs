@@ -228,8 +228,8 @@ namespace BelteZa
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            this.Dispose();
             this.Close();
+            this.Dispose();
         }
     }
 }

@@ -94,8 +94,19 @@ namespace BelteZa.Tests
             Assert.False(form.IsSaved);
             using (var db = new BelteZaDataContext())
                 Assert.False(db.DMSFiles.Any(x => x.FileName == Path.GetFileName(file)));
-            Field<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton1").PerformClick();
+
+            // Close, pressed in the dialog shown over its caller, gives the caller back.
+            form.Close();
+            form = new frmLoadDocuments();
+            var owner = new Form();
+            owner.Show();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) => { timer.Dispose(); Field<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton1").PerformClick(); };
+            timer.Start();
+            form.ShowDialog(owner);
             Assert.True(form.IsDisposed);
+            Assert.True(owner.Enabled);
+            owner.Dispose();
         }
 
         [Fact]
