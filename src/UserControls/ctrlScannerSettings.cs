@@ -454,8 +454,11 @@ namespace BelteZa.UserControls
 
 		private void btnUpdateProfile_Click(object sender, EventArgs e)
 		{
-			// ScanSettings has been changed live by the change handlers, and it replaces the entry
-			// at the stored index.
+			// ScanSettings has been changed live by the change handlers; the name, device and driver
+			// are written here, and it replaces the entry at the stored index.
+			ScanSettings.DisplayName = txtName.Text;
+			ScanSettings.Device = CurrentDevice;
+			ScanSettings.DriverName = DeviceDriverName;
 			profileManager.Profiles[profileIndex] = ScanSettings;
 			profileManager.Save();
 			UpdateProfiles();

@@ -95,6 +95,9 @@ namespace BelteZa.Tests
             Click("btnEditProfile");
             Combo("cmbDepth").SelectedIndex = (int)ScanBitDepth.Grayscale;
             Get<Control>("txtBrightness").Text = "250";
+            Get<RadioGroup>("rgDrivers").SelectedIndex = 0;
+            Click("btnSelectScanner");
+            Get<Control>("txtName").Text = "Attic";
             Click("btnUpdateProfile");
 
             Get<RadioGroup>("rgConfig").SelectedIndex = 1;
@@ -102,17 +105,16 @@ namespace BelteZa.Tests
             Get<RadioGroup>("rgConfig").SelectedIndex = 0;
             Assert.True(Combo("cmbSource").Enabled);
 
-            var wia = Stored[1];
-            Assert.Equal(new[] { "twain", "wia" }, Stored.Select(p => p.DriverName));
-            Assert.Equal("Stand-in WIA scanner", wia.Device.Name);
-            Assert.Equal(ScanBitDepth.Grayscale, wia.BitDepth);
-            Assert.Equal(250, wia.Brightness);
+            var edited = Stored[1];
+            Assert.Equal(new[] { "Attic", "twain", "Stand-in TWAIN scanner" }, new[] { edited.DisplayName, edited.DriverName, edited.Device.Name });
+            Assert.Equal(ScanBitDepth.Grayscale, edited.BitDepth);
+            Assert.Equal(250, edited.Brightness);
 
             List.SelectedIndex = 0;
             Modal.Answer(DialogResult.Yes);
             Click("btnDeleteProfile");
             Assert.Equal(MiscResources.Delete, Modal.LastCaption);
-            Assert.Equal(new[] { "Home" }, Stored.Select(p => p.DisplayName));
+            Assert.Equal(new[] { "Attic" }, Stored.Select(p => p.DisplayName));
         }
 
         [Fact]
