@@ -31,8 +31,7 @@ CREATE TABLE [dbo].[DMSFiles] (
     [DocType] NVARCHAR(50) NULL,
     [DocCategory] NVARCHAR(50) NULL,
     [KeyWords] NVARCHAR(MAX) NULL,
-    [EntityNumber] NVARCHAR(50) NULL,
-    [DateStored] DATETIME NOT NULL
+    [EntityNumber] NVARCHAR(50) NULL
 )
 
 CREATE TABLE [dbo].[FileMetaData] (

@@ -31,8 +31,6 @@ namespace BelteZa
 		
 		private string _EntityNumber;
 		
-		private System.DateTime _DateStored;
-		
 		private EntitySet<FileMetaData> _FileMetaDatas;
 		
 		public DMSFile()
@@ -162,24 +160,6 @@ namespace BelteZa
 					this.SendPropertyChanging();
 					this._EntityNumber = value;
 					this.SendPropertyChanged("EntityNumber");
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DateStored", DbType="DateTime NOT NULL")]
-		public System.DateTime DateStored
-		{
-			get
-			{
-				return this._DateStored;
-			}
-			set
-			{
-				if ((this._DateStored != value))
-				{
-					this.SendPropertyChanging();
-					this._DateStored = value;
-					this.SendPropertyChanged("DateStored");
 				}
 			}
 		}

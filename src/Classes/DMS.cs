@@ -36,7 +36,6 @@ namespace BelteZa.Classes
             file.DocCategory = DocCategory;
             file.KeyWords = KeyWords;
             file.EntityNumber = EntityNumber;
-            file.DateStored = DateTime.Now;
 
             using (var db = new BelteZaDataContext())
             {

@@ -14,7 +14,7 @@ namespace BelteZa.Scan
 		private readonly IScanDriverFactory driverFactory;
 		private readonly IErrorOutput errorOutput;
 
-		public ScanPerformer(IScanDriverFactory driverFactory, IErrorOutput errorOutput = null)
+		public ScanPerformer(IScanDriverFactory driverFactory, IErrorOutput errorOutput)
 		{
 			this.driverFactory = driverFactory;
 			this.errorOutput = errorOutput;
@@ -36,7 +36,7 @@ namespace BelteZa.Scan
 					scanReceiver.ReceiveScannedImage(page);
 				}
 			}
-			catch (ScanDriverException ex) when (errorOutput != null)
+			catch (ScanDriverException ex)
 			{
 				if (ex is ScanDriverUnknownException)
 				{

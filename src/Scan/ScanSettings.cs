@@ -5,8 +5,6 @@ namespace BelteZa.Scan
 {
 	public class ScanDevice
 	{
-		public string ID { get; set; }
-
 		public string Name { get; set; }
 
 		public string DriverName { get; set; }

@@ -22,15 +22,12 @@ namespace DevExpress.Utils
 	{
 		internal Action Changed;
 		public void AddRange(IEnumerable<T> items) { foreach (var i in items) Items.Add(i); Changed?.Invoke(); }
-		protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Changed?.Invoke(); }
-		protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(); }
-		protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(); }
 	}
 }
 
 namespace DevExpress.Data
 {
-	public enum ColumnSortOrder { None, Ascending, Descending }
+	public enum ColumnSortOrder { Ascending }
 	public enum UnboundColumnType { Bound, DateTime, Boolean }
 }
 
@@ -38,25 +35,20 @@ namespace DevExpress.XtraEditors.Controls
 {
 	public enum BorderStyles { Default, NoBorder }
 	public enum ButtonPredefines { Combo }
-	public class EditorButton { public ButtonPredefines Kind; public EditorButton(ButtonPredefines kind) { Kind = kind; } }
+	public class EditorButton { public EditorButton(ButtonPredefines kind) { } }
 	public class EditorButtonCollection : List<EditorButton> { }
-	public class LookUpColumnInfo
-	{
-		public string FieldName, Caption; public int Width;
-		public LookUpColumnInfo(string fieldName, int width, string caption) { FieldName = fieldName; Width = width; Caption = caption; }
-	}
+	public class LookUpColumnInfo { public LookUpColumnInfo(string fieldName, int width, string caption) { } }
 	public class LookUpColumnInfoCollection : List<LookUpColumnInfo> { }
 	public class RadioGroupItem
 	{
-		public object Value; public string Description;
-		public RadioGroupItem(object value, string description) { Value = value; Description = description; }
+		public string Description;
+		public RadioGroupItem(object value, string description) { Description = description; }
 	}
 	public class RadioGroupItemCollection : Utils.NotifyingCollection<RadioGroupItem> { }
 
-	// AcceptValue false: Value is not written back.
 	public class CloseUpEventArgs : EventArgs
 	{
-		public object Value; public bool AcceptValue = true;
+		public object Value;
 		public CloseUpEventArgs(object value) { Value = value; }
 	}
 	public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);

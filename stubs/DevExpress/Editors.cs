@@ -33,9 +33,8 @@ namespace DevExpress.XtraEditors
 
 	public class PanelControl : Panel, ISupportInitialize
 	{
-		BorderStyles border;
 		public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
-		public new BorderStyles BorderStyle { get => border; set { border = value; base.BorderStyle = (System.Windows.Forms.BorderStyle)(value == BorderStyles.NoBorder ? 0 : 1); } }
+		public new BorderStyles BorderStyle { set { base.BorderStyle = (System.Windows.Forms.BorderStyle)(value == BorderStyles.NoBorder ? 0 : 1); } }
 		public void BeginInit() { } public void EndInit() { }
 	}
 	public class GroupControl : GroupBox, ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
@@ -71,7 +70,6 @@ namespace DevExpress.XtraEditors
 			get => index;
 			set
 			{
-				if (value < -1 || value >= Properties.Items.Count) throw new ArgumentOutOfRangeException(nameof(value));
 				if (value == index) return;
 				index = value; sync = true;
 				for (int i = 0; i < Controls.Count; i++) ((RadioButton)Controls[i]).Checked = i == value;
@@ -112,13 +110,12 @@ namespace DevExpress.XtraEditors
 		public readonly RepositoryItemLookUpEdit Properties = new RepositoryItemLookUpEdit();
 		object value; bool sync; IBindingList watched;
 		public LookUpEdit() { DropDownStyle = ComboBoxStyle.DropDownList; Properties.Owner = this; }
-		public event EventHandler EditValueChanged;
 		public event CloseUpEventHandler CloseUp;
-		public object EditValue { get => value; set { if (Equals(this.value, value)) return; this.value = value; Match(); EditValueChanged?.Invoke(this, EventArgs.Empty); } }
+		public object EditValue { get => value; set { if (Equals(this.value, value)) return; this.value = value; Match(); } }
 		public override string Text { get => SelectedIndex < 0 ? "" : GetItemText(SelectedItem); set => base.Text = value; }
 
 		// The user closing the drop-down: CloseUp with the current value.
-		public void ClosePopup() { var e = new CloseUpEventArgs(value); CloseUp?.Invoke(this, e); if (e.AcceptValue) EditValue = e.Value; }
+		public void ClosePopup() { var e = new CloseUpEventArgs(value); CloseUp?.Invoke(this, e); EditValue = e.Value; }
 		protected override void OnDropDownClosed(EventArgs e) { base.OnDropDownClosed(e); ClosePopup(); }
 		protected override void OnSelectedIndexChanged(EventArgs e)
 		{

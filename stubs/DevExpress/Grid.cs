@@ -31,14 +31,11 @@ namespace DevExpress.XtraGrid.Columns
 		public UnboundColumnType UnboundType;
 		public readonly OptionsColumn OptionsColumn = new OptionsColumn();
 	}
-	public class GridColumnCollection : NotifyingCollection<GridColumn>
-	{
-		public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
-	}
+	public class GridColumnCollection : NotifyingCollection<GridColumn> { }
 	public class GridColumnSortInfo
 	{
-		public GridColumn Column; public ColumnSortOrder SortOrder;
-		public GridColumnSortInfo(GridColumn column, ColumnSortOrder order) { Column = column; SortOrder = order; }
+		public GridColumn Column;
+		public GridColumnSortInfo(GridColumn column, ColumnSortOrder order) { Column = column; }
 	}
 	public class GridColumnSortInfoCollection : NotifyingCollection<GridColumnSortInfo> { }
 }
@@ -63,7 +60,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 	{
 		GridControl grid; List<object> rows = new List<object>(); bool initializing;
 		internal bool Writing;
-		public GridView() { Columns.Changed = SortInfo.Changed = RefreshData; }
 		public readonly GridColumnCollection Columns = new GridColumnCollection();
 		public readonly GridColumnSortInfoCollection SortInfo = new GridColumnSortInfoCollection();
 		public readonly GridOptionsView OptionsView = new GridOptionsView();
@@ -81,7 +77,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			var p = Prop(rowHandle, fieldName);
 			if (p == null || p.IsReadOnly) return;
 			Writing = true;
-			try { p.SetValue(rows[rowHandle], ConvertTo(value, p.PropertyType)); } finally { Writing = false; }
+			try { p.SetValue(rows[rowHandle], value?.ToString()); } finally { Writing = false; }
 			grid?.ShowRow(rowHandle);
 		}
 		// The editor of a cell: the one CustomRowCellEdit picks, else the column's ColumnEdit.
@@ -92,16 +88,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 			return e.RepositoryItem;
 		}
 		PropertyDescriptor Prop(int h, string f) => h < 0 || h >= rows.Count || rows[h] == null ? null : TypeDescriptor.GetProperties(rows[h]).Find(f, true);
-		static object ConvertTo(object v, Type t)
-		{
-			var u = Nullable.GetUnderlyingType(t) ?? t;
-			if (v == null || v is DBNull) return u == t && t.IsValueType ? Activator.CreateInstance(t) : null;
-			if (u.IsInstanceOfType(v)) return v;
-			return u == typeof(string) ? Convert.ToString(v) : Convert.ChangeType(v, u);
-		}
 
 		internal IEnumerable<GridColumn> VisibleColumns =>
-			Columns.Where(c => c.Visible && c.FieldName != "" && c.UnboundType == UnboundColumnType.Bound).OrderBy(c => c.VisibleIndex);
+			Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
 		public override void BeginInit() => initializing = true;
 		public override void EndInit() { initializing = false; RefreshData(); }
 
@@ -111,11 +100,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 			var src = grid?.DataSource;
 			var all = (src == null ? null : ListBindingHelper.GetList(src) as IEnumerable)?.Cast<object>() ?? new object[0];
 			// Stable sorts, the last sort key first.
-			foreach (var s in SortInfo.Reverse().Where(s => s.SortOrder != ColumnSortOrder.None))
-			{
-				Func<object, object> key = r => TypeDescriptor.GetProperties(r).Find(s.Column.FieldName, true)?.GetValue(r);
-				all = s.SortOrder == ColumnSortOrder.Ascending ? all.OrderBy(key) : all.OrderByDescending(key);
-			}
+			foreach (var s in SortInfo.Reverse())
+				all = all.OrderBy(r => TypeDescriptor.GetProperties(r).Find(s.Column.FieldName, true)?.GetValue(r));
 			rows = all.ToList();
 			grid?.Rebuild();
 		}

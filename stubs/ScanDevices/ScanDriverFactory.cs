@@ -45,7 +45,7 @@ namespace ScanDevices
 
 		public ScanDevice PromptForDevice()
 		{
-			return new ScanDevice { ID = driverName + ":0", Name = deviceName, DriverName = driverName };
+			return new ScanDevice { Name = deviceName, DriverName = driverName };
 		}
 
 		public IEnumerable<Bitmap> Scan()

@@ -1,6 +1,5 @@
 // Stand-in for SQL Server: speaks TDS to SqlClient and hands every request on to PostgreSQL.
 // This file: one client connection and its own PostgreSQL connection (and transaction).
-using System.Data;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -21,15 +20,13 @@ sealed class Session(TcpClient client, string pgConnection)
     {
         try
         {
-            while (Receive() is (byte type, int status, byte[] msg))
+            while (Receive() is (byte type, byte[] msg))
             {
-                if ((status & 0x08) != 0 && tx != null) { tx.Dispose(); tx = null; }   // RESETCONNECTION: roll back
                 var w = new TdsWriter();
                 switch (type)
                 {
                     case 0x12: PreLogin(w); break;
                     case 0x10: Login(w, msg); break;
-                    case 0x06: w.Done(0xFD, TdsWriter.Attention, 0, 0); break;
                     case 0x01: case 0x03: case 0x0E: Request(w, type, msg); break;
                     default: throw new NotSupportedException($"TDS packet type 0x{type:X2}");
                 }
@@ -42,23 +39,18 @@ sealed class Session(TcpClient client, string pgConnection)
     }
 
     /// <summary>One client message (all its packets), or null when the client has gone.</summary>
-    (byte, int, byte[])? Receive()
+    (byte, byte[])? Receive()
     {
         var body = new MemoryStream();
         var head = new byte[8];
-        byte type = 0;
-        int status, first = -1;
         do
         {
             if (!Fill(head)) return null;
-            type = head[0];
-            status = head[1];
-            if (first < 0) first = status;
             var part = new byte[(head[2] << 8 | head[3]) - 8];
             if (!Fill(part)) return null;
             body.Write(part);
-        } while ((status & 0x01) == 0);
-        return (type, first, body.ToArray());
+        } while ((head[1] & 0x01) == 0);
+        return (head[0], body.ToArray());
     }
 
     bool Fill(byte[] b)
@@ -103,7 +95,7 @@ sealed class Session(TcpClient client, string pgConnection)
         packetSize = Math.Clamp(BitConverter.ToInt32(m, 8), 512, 32767);
         var r = new TdsReader(m, 68);
         int at = r.U16(), chars = r.U16();
-        string database = chars > 0 ? Encoding.Unicode.GetString(m, at, 2 * chars) : "FDMFiles";
+        string database = Encoding.Unicode.GetString(m, at, 2 * chars);
         try
         {
             pg = new NpgsqlConnection(pgConnection);
@@ -138,8 +130,8 @@ sealed class Session(TcpClient client, string pgConnection)
             else if (type == 0x0E) Transaction(w, r);
             else
             {
-                int nameLength = r.U16();
-                string proc = nameLength == 0xFFFF ? "#" + r.U16() : r.Str(nameLength);
+                r.U16();                                               // 0xFFFF: a procedure by number
+                int proc = r.U16();
                 r.U16();                                               // option flags
                 var args = new List<(string Name, NpgsqlDbType Type, object? Value)>();
                 while (r.More)
@@ -149,7 +141,7 @@ sealed class Session(TcpClient client, string pgConnection)
                     var (t, v) = r.Value();
                     args.Add((name.TrimStart('@'), t, v));
                 }
-                if (proc is not ("#10" or "sp_executesql") || args.Count < 1 || args[0].Value is not string sql)
+                if (proc != 10 || args.Count < 1 || args[0].Value is not string sql)
                     throw new NotSupportedException("RPC " + proc);
                 Execute(w, sql, args.Skip(2).ToList(), 0xFF);
                 w.U8(0x79); w.I32(0);                                  // RETURNSTATUS 0
@@ -157,11 +149,8 @@ sealed class Session(TcpClient client, string pgConnection)
         }
         catch (Exception e) when (e is NpgsqlException or NotSupportedException or InvalidOperationException)
         {
-            var (number, cls) = (e as PostgresException)?.SqlState switch
-            {
-                "23505" => (2627, 14), "23503" => (547, 16), "42P01" => (208, 16), _ => (50000, 16),
-            };
-            w.ErrorToken(number, cls, (e as PostgresException)?.MessageText ?? e.Message);
+            bool unique = (e as PostgresException)?.SqlState == "23505";
+            w.ErrorToken(unique ? 2627 : 50000, unique ? 14 : 16, (e as PostgresException)?.MessageText ?? e.Message);
             status = TdsWriter.Error;
         }
         w.Done(final, status, 0, 0);
@@ -187,15 +176,15 @@ sealed class Session(TcpClient client, string pgConnection)
         }
     }
 
-    enum Kind { Int2, Int4, Int8, Bit, Real, Float, Guid, DateTime, NVarChar, NVarCharMax, VarBinaryMax }
+    enum Kind { Int4, Int8, Bit, Float, Guid, DateTime, NVarChar, NVarCharMax, VarBinaryMax }
 
     long Rows(TdsWriter w, NpgsqlDataReader reader)
     {
         var columns = reader.GetColumnSchema();
         var kinds = columns.Select(c => Type.GetTypeCode(c.DataType) switch
         {
-            TypeCode.Int16 => Kind.Int2, TypeCode.Int32 => Kind.Int4, TypeCode.Int64 => Kind.Int8,
-            TypeCode.Boolean => Kind.Bit, TypeCode.Single => Kind.Real, TypeCode.Double => Kind.Float,
+            TypeCode.Int32 => Kind.Int4, TypeCode.Int64 => Kind.Int8,
+            TypeCode.Boolean => Kind.Bit, TypeCode.Double => Kind.Float,
             TypeCode.DateTime => Kind.DateTime,
             _ when c.DataType == typeof(Guid) => Kind.Guid,
             _ when c.DataType == typeof(byte[]) => Kind.VarBinaryMax,
@@ -208,9 +197,9 @@ sealed class Session(TcpClient client, string pgConnection)
             w.I32(0); w.U16(0x0001);                                   // user type, flags: nullable
             switch (kinds[i])
             {
-                case Kind.Int2 or Kind.Int4 or Kind.Int8: w.U8(0x26); w.U8(Size(kinds[i])); break;
+                case Kind.Int4 or Kind.Int8: w.U8(0x26); w.U8(kinds[i] == Kind.Int4 ? 4 : 8); break;
                 case Kind.Bit: w.U8(0x68); w.U8(1); break;
-                case Kind.Real or Kind.Float: w.U8(0x6D); w.U8(Size(kinds[i])); break;
+                case Kind.Float: w.U8(0x6D); w.U8(8); break;
                 case Kind.Guid: w.U8(0x24); w.U8(16); break;
                 case Kind.DateTime: w.U8(0x6F); w.U8(8); break;
                 case Kind.NVarChar: w.U8(0xE7); w.U16(2 * columns[i].ColumnSize!.Value); w.Raw(TdsWriter.Collation); break;
@@ -236,9 +225,7 @@ sealed class Session(TcpClient client, string pgConnection)
                     case Kind.DateTime: w.DateTime((DateTime)v); break;
                     case Kind.Guid: w.U8(16); w.Raw(((Guid)v).ToByteArray()); break;
                     case Kind.Bit: w.U8(1); w.U8((bool)v ? 1 : 0); break;
-                    case Kind.Real: w.U8(4); w.Raw(BitConverter.GetBytes((float)v)); break;
                     case Kind.Float: w.U8(8); w.Raw(BitConverter.GetBytes((double)v)); break;
-                    case Kind.Int2: w.U8(2); w.U16((short)v); break;
                     case Kind.Int4: w.U8(4); w.I32((int)v); break;
                     default: w.U8(8); w.I64((long)v); break;
                 }
@@ -247,8 +234,6 @@ sealed class Session(TcpClient client, string pgConnection)
         return rows;
     }
 
-    static int Size(Kind k) => k switch { Kind.Int2 => 2, Kind.Int4 or Kind.Real => 4, _ => 8 };
-
     /// <summary>Transaction manager request: begin / commit / rollback in PostgreSQL, answered by ENVCHANGE 8 / 9 / 10.</summary>
     void Transaction(TdsWriter w, TdsReader r)
     {
@@ -256,9 +241,7 @@ sealed class Session(TcpClient client, string pgConnection)
         switch (request)
         {
             case 5:
-                IsolationLevel[] levels = [IsolationLevel.ReadCommitted, IsolationLevel.ReadUncommitted, IsolationLevel.ReadCommitted,
-                                           IsolationLevel.RepeatableRead, IsolationLevel.Serializable, IsolationLevel.Snapshot];
-                tx = pg!.BeginTransaction(levels[Math.Min(r.U8(), 5)]);
+                tx = pg!.BeginTransaction();                           // READ COMMITTED, as SqlClient asks
                 txId++;
                 w.EnvChange(8, () => { w.U8(8); w.I64(txId); w.U8(0); });
                 break;

@@ -17,15 +17,13 @@ static class TSql
 
     static readonly Dictionary<string, string> Words = new(StringComparer.OrdinalIgnoreCase)
     {
-        ["nvarchar"] = "varchar", ["nchar"] = "char", ["ntext"] = "text", ["varbinary"] = "bytea",
-        ["binary"] = "bytea", ["image"] = "bytea", ["uniqueidentifier"] = "uuid", ["datetime"] = "timestamp",
-        ["datetime2"] = "timestamp", ["float"] = "double precision", ["bit"] = "boolean",
-        ["tinyint"] = "smallint", ["scope_identity"] = "lastval",
+        ["nvarchar"] = "varchar", ["varbinary"] = "bytea", ["uniqueidentifier"] = "uuid", ["datetime"] = "timestamp",
+        ["float"] = "double precision", ["bit"] = "boolean", ["scope_identity"] = "lastval",
     };
 
     // Words that begin a new statement when they open a line outside parentheses.
     static readonly HashSet<string> Starts = new(StringComparer.OrdinalIgnoreCase)
-        { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "DECLARE", "BEGIN", "COMMIT", "ROLLBACK", "EXEC" };
+        { "SELECT", "INSERT", "CREATE" };
 
     public static List<string> Translate(string tsql)
     {
@@ -93,9 +91,7 @@ static class TSql
         {
             string s = t[i];
             if (string.IsNullOrWhiteSpace(s)) { lineStart |= s.Contains('\n'); sb.Append(s); continue; }
-            if (limits.Count == 1 && lineStart && last != "" && Starts.Contains(s)
-                && !Regex.IsMatch(last, @"^(UNION|ALL|EXCEPT|INTERSECT)$", RegexOptions.IgnoreCase))
-                Flush();
+            if (limits.Count == 1 && lineStart && last != "" && Starts.Contains(s)) Flush();
             lineStart = false;
             last = s;
             if (s == "(") limits.Push(null);

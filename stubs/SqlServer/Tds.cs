@@ -27,7 +27,7 @@ sealed class TdsReader(byte[] m, int p)
                 int max = U8(), len = U8();
                 var pg = type switch
                 {
-                    0x26 => max == 8 ? NpgsqlDbType.Bigint : max == 4 ? NpgsqlDbType.Integer : NpgsqlDbType.Smallint,
+                    0x26 => max == 8 ? NpgsqlDbType.Bigint : NpgsqlDbType.Integer,
                     0x68 => NpgsqlDbType.Boolean, 0x6D => NpgsqlDbType.Double,
                     0x24 => NpgsqlDbType.Uuid, _ => NpgsqlDbType.Timestamp,
                 };
@@ -35,10 +35,9 @@ sealed class TdsReader(byte[] m, int p)
                 byte[] b = Bytes(len);
                 return (pg, (type, len) switch
                 {
-                    (0x26, 1) => (short)b[0], (0x26, 2) => BitConverter.ToInt16(b),
                     (0x26, 4) => BitConverter.ToInt32(b), (0x26, _) => BitConverter.ToInt64(b),
                     (0x68, _) => b[0] != 0,
-                    (0x6D, 4) => (double)BitConverter.ToSingle(b), (0x6D, _) => BitConverter.ToDouble(b),
+                    (0x6D, _) => BitConverter.ToDouble(b),
                     (0x24, _) => new Guid(b),
                     (_, 8) => Epoch.AddDays(BitConverter.ToInt32(b)).AddTicks((long)Math.Round(BitConverter.ToUInt32(b, 4) * TicksPer300)),
                     _ => throw new NotSupportedException("smalldatetime parameter"),
@@ -49,10 +48,6 @@ sealed class TdsReader(byte[] m, int p)
                 byte[]? data = size == 0xFFFF ? Plp() : Short();
                 return type == 0xE7 ? (NpgsqlDbType.Text, data == null ? null : Encoding.Unicode.GetString(data))
                                     : (NpgsqlDbType.Bytea, data);
-            case 0x63:                                                // NTEXT (long sp_executesql text)
-                U32(); Bytes(5);
-                uint l = U32();
-                return (NpgsqlDbType.Text, l == uint.MaxValue ? null : Encoding.Unicode.GetString(Bytes((int)l)));
             default:
                 throw new NotSupportedException($"parameter of TDS type 0x{type:X2}");
         }
@@ -75,7 +70,7 @@ sealed class TdsReader(byte[] m, int p)
 /// <summary>Builds the server's token stream.</summary>
 sealed class TdsWriter
 {
-    public const int More = 0x01, Error = 0x02, Count = 0x10, Attention = 0x20;
+    public const int More = 0x01, Error = 0x02, Count = 0x10;
     public static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];   // SQL_Latin1_General_CP1_CI_AS
     readonly MemoryStream m = new();
 

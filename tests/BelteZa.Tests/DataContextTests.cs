@@ -35,7 +35,7 @@ namespace BelteZa.Tests
             var id = Guid.NewGuid();
             using (var db = new BelteZaDataContext())
             {
-                db.DMSFiles.InsertOnSubmit(new DMSFile { Id = id, FileName = "a.txt", DateStored = DateTime.Now });
+                db.DMSFiles.InsertOnSubmit(new DMSFile { Id = id, FileName = "a.txt" });
                 db.FileMetaDatas.InsertOnSubmit(new FileMetaData { FileID = id, KeyValue = "Amount", ValueType = 3, IntegerValue = 42 });
                 db.SubmitChanges();
             }

@@ -38,7 +38,7 @@ namespace BelteZa.Tests
         {
             var drivers = new ScanDriverFactory();
             ctrl = new ctrlScannerSettings(drivers, this, config ?? new AppConfigManager(), new ProfileManager(file),
-                new FormFactory(), new ScanPerformer(drivers)) { ScanReceiver = this };
+                new FormFactory(), new ScanPerformer(drivers, this)) { ScanReceiver = this };
             host = new Form { ClientSize = new Size(240, 550) };
             host.Controls.Add(ctrl);
             host.Show();
