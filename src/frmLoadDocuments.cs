@@ -43,9 +43,9 @@ namespace BelteZa
                 // The indexing control gets only the name without its folder, while txtFileName
                 // keeps the full path used for the upload.
                 DI.txtFilename.Text = DialogFD.SafeFileName;
-                DialogFD.Dispose();
                 btnSaveDoc.Enabled = true;
             }
+            DialogFD.Dispose();
         }
 
         private void frmLoadDocuments_Load(object sender, EventArgs e)
