@@ -27,7 +27,8 @@ namespace BelteZa.UserControls
 		private bool result = false;
 		private bool suppressChangeEvent = false;
 		/// <summary>
-		/// While true, list selection changes are ignored until Load has filled the list.
+		/// While true, list selection changes are ignored: until Load has filled the list, and
+		/// while UpdateProfiles refills it.
 		/// </summary>
 		private bool isLoading = true;
 		private int profileIndex = 0;
@@ -51,7 +52,8 @@ namespace BelteZa.UserControls
 
 		private void ctrlScannerSettings_Load(object sender, EventArgs e)
 		{
-			// With no profiles nothing is selected and ScanSettings stays null.
+			// With no profiles nothing is selected, and an unsaved new profile is prepared as a scan
+			// does, so the settings can be changed before New is pressed.
 			if (profileManager.Profiles.Count > 0)
 			{
 				foreach (ExtendedScanSettings sett in profileManager.Profiles)
@@ -60,6 +62,10 @@ namespace BelteZa.UserControls
 				}
 
 				SelectProfile(x => x.IsDefault);
+			}
+			else
+			{
+				btnNewProfile_Click(null, null);
 			}
 			isLoading = false;
 		}
@@ -119,9 +125,13 @@ namespace BelteZa.UserControls
 
 			if (ScanSettings.PageSize == ScanPageSize.Custom)
 			{
+				// An earlier profile's custom item is replaced, so the profile's own one is the
+				// only item at index 8.
+				if (cmbPage.Properties.Items.Count > 8)
+					cmbPage.Properties.Items.RemoveAt(8);
 				cmbPage.Properties.Items.Add(ScanSettings.CustomPageSize);
 				// Index 8 assumes ScanPageSize fills indices 0 to 7, so the appended
-				// PageDimensions item lands at 8. LoadCombos must clear old custom items first.
+				// PageDimensions item lands at 8.
 				cmbPage.SelectedIndex = 8;
 			}
 			else
@@ -131,6 +141,7 @@ namespace BelteZa.UserControls
 			
 			cmbScale.SelectedIndex = (int)ScanSettings.AfterScanScale;
 			cmbAlign.SelectedIndex = (int)ScanSettings.PageAlign;
+			rgConfig.SelectedIndex = ScanSettings.UseNativeUI ? 1 : 0;
 			// The flag is still set here, so the radio group handler updates isTwain but does not
 			// clear the device just loaded.
 			DeviceDriverName = ScanSettings.DriverName;
@@ -164,11 +175,15 @@ namespace BelteZa.UserControls
 
 		private void UpdateProfiles()
 		{
+			// The list selects its first item when refilled; that must not load the first profile
+			// over the one the caller selects next.
+			isLoading = true;
 			lstProfiles.Items.Clear();
 			foreach (ExtendedScanSettings sett in profileManager.Profiles)
 			{
 				lstProfiles.Items.Add(sett.DisplayName);
 			}
+			isLoading = false;
 		}
 
 		private string DeviceDriverName
@@ -454,11 +469,12 @@ namespace BelteZa.UserControls
 
 		private void btnUpdateProfile_Click(object sender, EventArgs e)
 		{
-			// ScanSettings has been changed live by the change handlers; the name, device and driver
-			// are written here, and it replaces the entry at the stored index.
+			// ScanSettings has been changed live by the change handlers; the name, device, driver and
+			// Predefined/Native are written here, and it replaces the entry at the stored index.
 			ScanSettings.DisplayName = txtName.Text;
 			ScanSettings.Device = CurrentDevice;
 			ScanSettings.DriverName = DeviceDriverName;
+			ScanSettings.UseNativeUI = !isPredefined;
 			profileManager.Profiles[profileIndex] = ScanSettings;
 			profileManager.Save();
 			UpdateProfiles();

@@ -74,6 +74,8 @@ namespace BelteZa.Tests
             using (var s = File.Create(cfg))
                 new XmlSerializer(typeof(AppConfig)).Serialize(s, new AppConfig { DefaultProfileSettings = new ExtendedScanSettings { Resolution = ScanDpi.Dpi150 } });
             Show(new AppConfigManager(cfg));
+            // With no profile yet, a setting can be changed before New.
+            Combo("cmbSource").SelectedIndex = 1;
 
             New("twain");
             Assert.Equal(1, Combo("cmbResolution").SelectedIndex);
@@ -90,6 +92,7 @@ namespace BelteZa.Tests
             Get<Control>("txtName").Text = "Home";
             Click("btnSaveProfile");
             Assert.Equal(new[] { "Office", "Home" }, List.Items.Cast<string>());
+            Assert.Equal(1, List.SelectedIndex);
 
             List.SelectedIndex = 1;
             Click("btnEditProfile");
@@ -98,15 +101,19 @@ namespace BelteZa.Tests
             Get<RadioGroup>("rgDrivers").SelectedIndex = 0;
             Click("btnSelectScanner");
             Get<Control>("txtName").Text = "Attic";
-            Click("btnUpdateProfile");
-
             Get<RadioGroup>("rgConfig").SelectedIndex = 1;
             Assert.False(Combo("cmbSource").Enabled);
-            Get<RadioGroup>("rgConfig").SelectedIndex = 0;
+            Click("btnUpdateProfile");
+
+            // Each profile loads with its own Predefined/Native choice.
+            List.SelectedIndex = 0;
             Assert.True(Combo("cmbSource").Enabled);
+            List.SelectedIndex = 1;
+            Assert.False(Combo("cmbSource").Enabled);
 
             var edited = Stored[1];
             Assert.Equal(new[] { "Attic", "twain", "Stand-in TWAIN scanner" }, new[] { edited.DisplayName, edited.DriverName, edited.Device.Name });
+            Assert.True(edited.UseNativeUI);
             Assert.Equal(ScanBitDepth.Grayscale, edited.BitDepth);
             Assert.Equal(250, edited.Brightness);
 
@@ -160,6 +167,19 @@ namespace BelteZa.Tests
             Click("btnScan");
             Assert.Equal(ScanPageSize.Custom, Stored.Single().PageSize);
             Assert.Single(pages);
+
+            // Custom profiles loaded one after another each show and keep their own size.
+            Store("A5");
+            var pm = new ProfileManager(file);
+            pm.Profiles.Add(new ExtendedScanSettings { DisplayName = "Big", PageSize = ScanPageSize.Custom, CustomPageSize = new PageDimensions { Width = 5, Height = 6 } });
+            pm.Save();
+            host.Dispose();
+            Show();
+            List.SelectedIndex = 1;
+            List.SelectedIndex = 2;
+            Assert.Equal("5 x 6 in", Combo("cmbPage").Text);
+            Click("btnScan");
+            Assert.Equal(5m, Stored[2].CustomPageSize.Width);
         }
 
         [Fact]
