@@ -338,6 +338,9 @@ namespace BelteZa.UserControls
 			cmbSource.SelectedIndex = (int)ScanSettings.PaperSource;
 			cmbDepth.SelectedIndex = (int)ScanSettings.BitDepth;
 			cmbResolution.SelectedIndex = (int)ScanSettings.Resolution;
+			// The bars, which Save reads, are set too, so they no longer keep the designer's -500.
+			trContrast.Value = ScanSettings.Contrast;
+			trBrightness.Value = ScanSettings.Brightness;
 			if (ScanSettings.PageSize == ScanPageSize.Custom)
 			{
 				cmbPage.Properties.Items.Add(ScanSettings.CustomPageSize);

@@ -72,7 +72,7 @@ namespace BelteZa.Tests
         {
             var cfg = file + ".cfg";
             using (var s = File.Create(cfg))
-                new XmlSerializer(typeof(AppConfig)).Serialize(s, new AppConfig { DefaultProfileSettings = new ExtendedScanSettings { Resolution = ScanDpi.Dpi150 } });
+                new XmlSerializer(typeof(AppConfig)).Serialize(s, new AppConfig { DefaultProfileSettings = new ExtendedScanSettings { Resolution = ScanDpi.Dpi150, Brightness = 100 } });
             Show(new AppConfigManager(cfg));
             // With no profile yet, a setting can be changed before New.
             Combo("cmbSource").SelectedIndex = 1;
@@ -86,6 +86,7 @@ namespace BelteZa.Tests
             Assert.Empty(Stored);
             Get<Control>("txtName").Text = "Office";
             Click("btnSaveProfile");
+            Assert.Equal(new[] { 100, 0 }, new[] { Stored[0].Brightness, Stored[0].Contrast });
 
             New("wia");
             Assert.Equal("Stand-in WIA scanner", Get<Control>("txtDevice").Text);
