@@ -172,7 +172,7 @@ namespace BelteZa
                 for (int i = 0; i < DI.gvMetaData.DataRowCount; i++)
                 {
                     int TypeID = Convert.ToInt32(DI.gvMetaData.GetRowCellValue(i, "ValueType"));
-                    string val = DI.gvMetaData.GetRowCellValue(i, "TempValue").ToString();
+                    string val = Convert.ToString(DI.gvMetaData.GetRowCellValue(i, "TempValue"));
                     string key = DI.gvMetaData.GetRowCellValue(i, "IndexDesc").ToString();
 
                     var oMD = new FileMetaData();
@@ -180,10 +180,10 @@ namespace BelteZa
                     oMD.KeyValue = key;
                     oMD.ValueType = TypeID; 
 
-                    // Only the column matching ValueType is filled. A type outside 0 to 5 still
-                    // saves a row, but with no value. Conversions use the current culture, so a
-                    // date or number typed in another format throws here.
-                    switch (TypeID) //Save Value Depending on type
+                    // Only the column matching ValueType is filled. A type outside 0 to 5, or an
+                    // index left empty, still saves a row, but with no value. Conversions use the
+                    // current culture, so a date or number typed in another format throws here.
+                    switch (val == "" ? -1 : TypeID) //Save Value Depending on type
                     {
                         case 0:
                             oMD.ShortText = val;

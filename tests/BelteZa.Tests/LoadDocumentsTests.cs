@@ -43,6 +43,8 @@ namespace BelteZa.Tests
             var type = new FileDocType { DocType = "Invoice", FileDocTypeCategory = cat };
             foreach (var vt in new[] { 0, 2, 3, 4, 5 })
                 type.FileDocTypeIndexes.Add(new FileDocTypeIndex { IndexDesc = "I" + vt, ValueType = vt });
+            // Left empty: its row has no value.
+            type.FileDocTypeIndexes.Add(new FileDocTypeIndex { IndexDesc = "I9", ValueType = 2 });
             using (var db = new BelteZaDataContext())
             {
                 db.FileDocTypeCategories.InsertOnSubmit(cat);
@@ -69,13 +71,14 @@ namespace BelteZa.Tests
                 var file = db.DMSFiles.Single(x => x.Id == form.NewFileID);
                 Assert.Equal(new[] { "Invoice", cat.Category }, new[] { file.DocType, file.DocCategory });
                 var rows = db.FileMetaDatas.Where(x => x.FileID == form.NewFileID).OrderBy(x => x.KeyValue).ToList();
-                Assert.Equal(new[] { "I0", "I2", "I3", "I4", "I5" }, rows.Select(x => x.KeyValue));
+                Assert.Equal(new[] { "I0", "I2", "I3", "I4", "I5", "I9" }, rows.Select(x => x.KeyValue));
                 Assert.Equal("text", rows[0].ShortText);
                 Assert.Equal(new DateTime(2024, 5, 6), rows[1].DateTimeValue);
                 Assert.Equal(12L, rows[2].IntegerValue);
                 Assert.Equal(1.5, rows[3].FloatValue);
                 Assert.True(rows[4].Boolean);
                 Assert.Null(rows[4].ShortText);
+                Assert.Null(rows[5].DateTimeValue);
                 Assert.True(File.Exists(Path.Combine(Path.GetTempPath(), "BelteZa", file.Id.ToString(), file.FileName)));
             }
             form.Close();
