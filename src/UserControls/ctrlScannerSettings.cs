@@ -338,7 +338,7 @@ namespace BelteZa.UserControls
 			cmbSource.SelectedIndex = (int)ScanSettings.PaperSource;
 			cmbDepth.SelectedIndex = (int)ScanSettings.BitDepth;
 			cmbResolution.SelectedIndex = (int)ScanSettings.Resolution;
-			// The bars, which Save reads, are set too, so they no longer keep the designer's -500.
+			// The bars are set too, as Save reads them; the designer starts them at -500.
 			trContrast.Value = ScanSettings.Contrast;
 			trBrightness.Value = ScanSettings.Brightness;
 			if (ScanSettings.PageSize == ScanPageSize.Custom)
