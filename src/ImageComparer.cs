@@ -23,9 +23,9 @@ namespace BelteZa
             int result = 0;
             int WidthIndex;
             int HeightIndex;
-            int number_of_pexel = obj.Width * obj.Height;
+            int number_of_pixels = obj.Width * obj.Height;
 
-            for (int pixel_index = 0; pixel_index < number_of_pexel; pixel_index++)
+            for (int pixel_index = 0; pixel_index < number_of_pixels; pixel_index++)
             {
                 // Row-major walk: with width 3, index 4 becomes x 1, y 1.
                 WidthIndex = pixel_index % obj.Width;
