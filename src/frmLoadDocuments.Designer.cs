@@ -19,7 +19,7 @@ namespace BelteZa
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.pnlDI = new DevExpress.XtraEditors.PanelControl();
             this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
-            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.btnSaveDoc = new DevExpress.XtraEditors.SimpleButton();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.txtFileName = new DevExpress.XtraEditors.TextEdit();
@@ -55,7 +55,7 @@ namespace BelteZa
             // 
             // panelControl5
             // 
-            this.panelControl5.Controls.Add(this.simpleButton1);
+            this.panelControl5.Controls.Add(this.btnClose);
             this.panelControl5.Controls.Add(this.btnSaveDoc);
             this.panelControl5.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelControl5.Location = new System.Drawing.Point(2, 467);
@@ -63,16 +63,16 @@ namespace BelteZa
             this.panelControl5.Size = new System.Drawing.Size(364, 30);
             this.panelControl5.TabIndex = 0;
             // 
-            // simpleButton1
+            // btnClose
             // 
-            this.simpleButton1.Dock = System.Windows.Forms.DockStyle.Left;
-            this.simpleButton1.Image = ((System.Drawing.Image)(resources.GetObject("simpleButton1.Image")));
-            this.simpleButton1.Location = new System.Drawing.Point(2, 2);
-            this.simpleButton1.Name = "simpleButton1";
-            this.simpleButton1.Size = new System.Drawing.Size(83, 26);
-            this.simpleButton1.TabIndex = 2;
-            this.simpleButton1.Text = "Close";
-            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btnClose.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnClose.Image = ((System.Drawing.Image)(resources.GetObject("btnClose.Image")));
+            this.btnClose.Location = new System.Drawing.Point(2, 2);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(83, 26);
+            this.btnClose.TabIndex = 2;
+            this.btnClose.Text = "Close";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnSaveDoc
             // 
@@ -144,6 +144,6 @@ namespace BelteZa
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.TextEdit txtFileName;
         private DevExpress.XtraEditors.SimpleButton btnLoadFile;
-        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraEditors.SimpleButton btnClose;
     }
 }

@@ -226,7 +226,7 @@ namespace BelteZa
             }
         }
 
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
             this.Dispose();

@@ -104,7 +104,7 @@ namespace BelteZa.Tests
             var owner = new Form();
             owner.Show();
             var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) => { timer.Dispose(); Field<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton1").PerformClick(); };
+            timer.Tick += (s, e) => { timer.Dispose(); Field<DevExpress.XtraEditors.SimpleButton>(form, "btnClose").PerformClick(); };
             timer.Start();
             form.ShowDialog(owner);
             Assert.True(form.IsDisposed);
