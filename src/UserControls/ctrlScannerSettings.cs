@@ -285,13 +285,12 @@ namespace BelteZa.UserControls
 				suppressChangeEvent = true;
 				// Predefined enables the setting combos. Native disables them and saves
 				// UseNativeUI as true.
-				bool b = isPredefined;
-				cmbSource.Enabled = b;
-				cmbResolution.Enabled = b;
-				cmbPage.Enabled = b;
-				cmbDepth.Enabled = b;
-				cmbAlign.Enabled = b;
-				cmbScale.Enabled = b;
+				cmbSource.Enabled = isPredefined;
+				cmbResolution.Enabled = isPredefined;
+				cmbPage.Enabled = isPredefined;
+				cmbDepth.Enabled = isPredefined;
+				cmbAlign.Enabled = isPredefined;
+				cmbScale.Enabled = isPredefined;
 
 				suppressChangeEvent = false;
 			}
@@ -435,12 +434,12 @@ namespace BelteZa.UserControls
 					DisplayName = txtName.Text,
 					IconID = iconID,
 					MaxQuality = false,
-					UseNativeUI = isPredefined ? false : true,
+					UseNativeUI = !isPredefined,
 					AfterScanScale = (ScanScale)cmbScale.SelectedIndex,
 					BitDepth = (ScanBitDepth)cmbDepth.SelectedIndex,
-					Brightness = (int)trBrightness.Value,
+					Brightness = trBrightness.Value,
 
-					Contrast = (int)trContrast.Value,
+					Contrast = trContrast.Value,
 					PageAlign = (ScanHorizontalAlign)cmbAlign.SelectedIndex,
 					PageSize = pageSz,
 					CustomPageSize = dim,
@@ -549,10 +548,7 @@ namespace BelteZa.UserControls
 					// it.
 					if (cmbPage.Properties.Items.Count > 8)
 					{
-						if (cmbPage.Properties.Items.Count > 8)
-						{
-							cmbPage.Properties.Items.RemoveAt(cmbPage.Properties.Items.Count - 1);
-						}
+						cmbPage.Properties.Items.RemoveAt(cmbPage.Properties.Items.Count - 1);
 					}
 					cmbPage.Properties.Items.Add(frm.Result);
 					cmbPage.SelectedIndex = 8;
@@ -610,14 +606,14 @@ namespace BelteZa.UserControls
 		private void trBrightness_ValueChanged(object sender, EventArgs e)
 		{
 			txtBrightness.Text = trBrightness.Value.ToString("G");
-			ScanSettings.Brightness = (int)trBrightness.Value;
+			ScanSettings.Brightness = trBrightness.Value;
 			btnUpdateProfile.Visible = true;
 		}
 
 		private void trContrast_ValueChanged(object sender, EventArgs e)
 		{
 			txtContrast.Text = trContrast.Value.ToString("G");
-			ScanSettings.Contrast = (int)trContrast.Value;
+			ScanSettings.Contrast = trContrast.Value;
 			btnUpdateProfile.Visible = true;
 		}
 
@@ -628,7 +624,7 @@ namespace BelteZa.UserControls
 			// while "-600" or "abc" leaves it unchanged.
 			if (Int32.TryParse(txtBrightness.Text, out result))
 			{
-				if (result >= Convert.ToInt32(trBrightness.Properties.Minimum) && result <= Convert.ToInt32(trBrightness.Properties.Maximum))
+				if (result >= trBrightness.Properties.Minimum && result <= trBrightness.Properties.Maximum)
 				{
 					trBrightness.Value = result;
 				}
@@ -640,7 +636,7 @@ namespace BelteZa.UserControls
 			int result;
 			if (Int32.TryParse(txtContrast.Text, out result))
 			{
-				if (result >= Convert.ToInt32(trContrast.Properties.Minimum) && result <= Convert.ToInt32(trContrast.Properties.Maximum))
+				if (result >= trContrast.Properties.Minimum && result <= trContrast.Properties.Maximum)
 				{
 					trContrast.Value = result;
 				}
