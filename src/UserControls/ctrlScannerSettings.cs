@@ -254,10 +254,10 @@ namespace BelteZa.UserControls
 
 		private void rgDrivers_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var combo = sender as DevExpress.XtraEditors.RadioGroup;
-			if (combo != null)
+			var rg = sender as DevExpress.XtraEditors.RadioGroup;
+			if (rg != null)
 			{
-				switch (combo.SelectedIndex)
+				switch (rg.SelectedIndex)
 				{
 					case 0:
 						isTwain = true;
@@ -298,10 +298,10 @@ namespace BelteZa.UserControls
 
 		private void rgConfig_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var combo = sender as DevExpress.XtraEditors.RadioGroup;
-			if (combo != null)
+			var rg = sender as DevExpress.XtraEditors.RadioGroup;
+			if (rg != null)
 			{
-				switch (combo.SelectedIndex)
+				switch (rg.SelectedIndex)
 				{
 					case 0:
 						isPredefined = true;
