@@ -408,14 +408,14 @@ namespace BelteZa.UserControls
 				PageDimensions dim = null;
 				// Index 8 holds the custom PageDimensions. Index 7 is the Custom entry that only
 				// opens the size dialog, and that dialog always moves the selection off 7.
-				if (cmbPage.SelectedIndex > 7)
+				if (cmbPage.SelectedIndex > (int)ScanPageSize.Custom)
 				{
 					pageSz = ScanPageSize.Custom;
 					dim = (PageDimensions)cmbPage.SelectedItem;
 				}
 				else
 				{
-					if (cmbPage.SelectedIndex == 7)
+					if (cmbPage.SelectedIndex == (int)ScanPageSize.Custom)
 					{
 						throw new InvalidOperationException("Custom page size should never be selected when saving");
 					}
@@ -539,7 +539,7 @@ namespace BelteZa.UserControls
 		private void cmbPage_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Choosing the Custom entry opens the size dialog instead of storing a page size.
-			if (cmbPage.SelectedIndex == 7)
+			if (cmbPage.SelectedIndex == (int)ScanPageSize.Custom)
 			{
 				FPageSize frm = formFac.Create<FPageSize>();
 				if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -567,7 +567,7 @@ namespace BelteZa.UserControls
 					}
 				}
 			}
-			else if (cmbPage.SelectedIndex > 7)
+			else if (cmbPage.SelectedIndex > (int)ScanPageSize.Custom)
 			{
 				ScanSettings.PageSize = ScanPageSize.Custom;
 				ScanSettings.CustomPageSize = (PageDimensions)cmbPage.SelectedItem;
